@@ -611,7 +611,7 @@ namespace AxU8TabPages
         public virtual void EdtKeyPress(ref string fldName, ref short keyAscii)
         {
             __InvMPS_EdtKeyPressEvent e = new __InvMPS_EdtKeyPressEvent(fldName, keyAscii);
-            this.parent.RaiseOnEdtKeyPress(((object)(this.parent)), e);
+            this.parent.RaiseOnEdtKeyPress(this.parent, e);
             fldName = e.fldName;
             keyAscii = e.keyAscii;
         }
@@ -619,7 +619,7 @@ namespace AxU8TabPages
         public virtual void ActiveSaveBtn()
         {
             System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnActiveSaveBtn(((object)(this.parent)), e);
+            this.parent.RaiseOnActiveSaveBtn(this.parent, e);
         }
         
         public virtual void GetRef(ref string tableName, ref string refFld, ref string sCode, ref string sName, ref bool bReturn, ref object edt, ref string sID)
@@ -627,7 +627,7 @@ namespace AxU8TabPages
             // All seven values go into the event object before raising, and after raising all are
             // copied back, in the same order, into the caller's arguments.
             __InvMPS_GetRefEvent e = new __InvMPS_GetRefEvent(tableName, refFld, sCode, sName, bReturn, edt, sID);
-            this.parent.RaiseOnGetRef(((object)(this.parent)), e);
+            this.parent.RaiseOnGetRef(this.parent, e);
             tableName = e.tableName;
             refFld = e.refFld;
             sCode = e.sCode;
@@ -644,7 +644,7 @@ namespace AxU8TabPages
         public virtual void SetUserDefVal(ref string userDefTable, ref ADODB.Recordset rs)
         {
             __InvMPS_SetUserDefValEvent e = new __InvMPS_SetUserDefValEvent(userDefTable, rs);
-            this.parent.RaiseOnSetUserDefVal(((object)(this.parent)), e);
+            this.parent.RaiseOnSetUserDefVal(this.parent, e);
             userDefTable = e.userDefTable;
             rs = e.rs;
         }
@@ -653,14 +653,14 @@ namespace AxU8TabPages
         {
             // With no handler, the control gets its original sXml back unchanged.
             __InvMPS_GetParentWndDataEvent e = new __InvMPS_GetParentWndDataEvent(sXml);
-            this.parent.RaiseOnGetParentWndData(((object)(this.parent)), e);
+            this.parent.RaiseOnGetParentWndData(this.parent, e);
             sXml = e.sXml;
         }
         
         public virtual void SetcPlanMethod()
         {
             System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnSetcPlanMethod(((object)(this.parent)), e);
+            this.parent.RaiseOnSetcPlanMethod(this.parent, e);
         }
     }
 }

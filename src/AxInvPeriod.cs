@@ -294,7 +294,7 @@ namespace AxU8TabPages
             System.EventArgs e = new System.EventArgs();
             // The host wrapper, not the multicaster, is passed as sender, so handlers receive the
             // control they subscribed to.
-            this.parent.RaiseOnActiveSaveBtn(((object)(this.parent)), e);
+            this.parent.RaiseOnActiveSaveBtn(this.parent, e);
         }
     }
 }

@@ -197,7 +197,7 @@ namespace AxU8TabPages
         public virtual void ActiveSaveBtn()
         {
             System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnActiveSaveBtn(((object)(this.parent)), e);
+            this.parent.RaiseOnActiveSaveBtn(this.parent, e);
         }
     }
 }
