@@ -85,10 +85,8 @@ namespace AxU8TabPages
 			// the interop method takes the flag by ref.
 			object[] paramsArray = new Object[1];
 			paramsArray[0] = true;
-			System.Type classType = typeof(U8TabPages._InvAttachfile);
-			System.Reflection.MethodInfo methInfo = classType.GetMethod("GetSaveXml");
-			string retVal = (string)methInfo.Invoke(ocx, paramsArray);
-			return retVal;
+			System.Reflection.MethodInfo methInfo = typeof(U8TabPages._InvAttachfile).GetMethod("GetSaveXml");
+			return (string)methInfo.Invoke(ocx, paramsArray);
 		
 		}
         
@@ -232,8 +230,7 @@ namespace AxU8TabPages
 		{
 			// The COM event carries no data, so handlers get empty EventArgs and the host as
 			// sender.
-			EventArgs e = new EventArgs();
-			parent.RaiseOnActiveSaveBtn(parent, e);
+			parent.RaiseOnActiveSaveBtn(parent, new EventArgs());
 		}
 	}
 }// end of namespace

@@ -238,8 +238,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Init(ref srvDB, ref oPub, ref sXml);
-            return retVal;
+            return this.ocx.Init(ref srvDB, ref oPub, ref sXml);
         }
         
         /// <summary>
@@ -306,10 +305,8 @@ namespace AxU8TabPages
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSaveXml", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 			object[] _params = new object[] { true };
-			System.Type type = typeof(U8TabPages._InvMPS); 
-			System.Reflection.MethodInfo mi = type.GetMethod("GetSaveXml");
-			string retVal = (string) mi.Invoke(ocx, _params);
-            return retVal;
+			System.Reflection.MethodInfo mi = typeof(U8TabPages._InvMPS).GetMethod("GetSaveXml");
+			return (string) mi.Invoke(ocx, _params);
         }
         
         public virtual string GetSaveXml(ref bool bFlag)
@@ -318,8 +315,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSaveXml", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSaveXml(ref bFlag);
-            return retVal;
+            return this.ocx.GetSaveXml(ref bFlag);
         }
         
         public virtual bool CheckLostFocus()
@@ -328,8 +324,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckLostFocus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CheckLostFocus();
-            return retVal;
+            return this.ocx.CheckLostFocus();
         }
         
         /// <summary>
@@ -369,8 +364,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMPSData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetMPSData();
-            return retVal;
+            return this.ocx.GetMPSData();
         }
         
         /// <summary>
@@ -383,8 +377,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_bBOMMain", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.bBOMMain;
-            return retVal;
+            return this.ocx.bBOMMain;
         }
         
         public virtual short get_bBOMSub()
@@ -393,8 +386,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_bBOMSub", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.bBOMSub;
-            return retVal;
+            return this.ocx.bBOMSub;
         }
         
         public virtual short get_bProductBill()
@@ -403,8 +395,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_bProductBill", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.bProductBill;
-            return retVal;
+            return this.ocx.bProductBill;
         }
         
         public virtual bool Init870(ref object oLogin, ref object srvDB, ref object oPub, ref string sXml)
@@ -413,8 +404,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init870", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Init870(ref oLogin, ref srvDB, ref oPub, ref sXml);
-            return retVal;
+            return this.ocx.Init870(ref oLogin, ref srvDB, ref oPub, ref sXml);
         }
         
         /// <summary>
@@ -618,8 +608,7 @@ namespace AxU8TabPages
         
         public virtual void ActiveSaveBtn()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnActiveSaveBtn(this.parent, e);
+            this.parent.RaiseOnActiveSaveBtn(this.parent, new System.EventArgs());
         }
         
         public virtual void GetRef(ref string tableName, ref string refFld, ref string sCode, ref string sName, ref bool bReturn, ref object edt, ref string sID)
@@ -659,8 +648,7 @@ namespace AxU8TabPages
         
         public virtual void SetcPlanMethod()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnSetcPlanMethod(this.parent, e);
+            this.parent.RaiseOnSetcPlanMethod(this.parent, new System.EventArgs());
         }
     }
 }

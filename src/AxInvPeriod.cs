@@ -212,8 +212,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Init(ref srvDB, ref oPub, ref sXml);
-            return retVal;
+            return this.ocx.Init(ref srvDB, ref oPub, ref sXml);
         }
         
         /// <summary>
@@ -291,10 +290,9 @@ namespace AxU8TabPages
         
         public virtual void ActiveSaveBtn()
         {
-            System.EventArgs e = new System.EventArgs();
             // The host wrapper, not the multicaster, is passed as sender, so handlers receive the
             // control they subscribed to.
-            this.parent.RaiseOnActiveSaveBtn(this.parent, e);
+            this.parent.RaiseOnActiveSaveBtn(this.parent, new System.EventArgs());
         }
     }
 }

@@ -72,8 +72,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Init(ref srvDB, ref oPub, ref tableName, ref sXml);
-            return retVal;
+            return this.ocx.Init(ref srvDB, ref oPub, ref tableName, ref sXml);
         }
         
         /// <summary>
@@ -88,12 +87,10 @@ namespace AxU8TabPages
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSaveXml", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 			object[] _params = new object[] { true };
-			System.Type type = typeof(U8TabPages._NDTSet); 
-			System.Reflection.MethodInfo mi = type.GetMethod("GetSaveXml");
+			System.Reflection.MethodInfo mi = typeof(U8TabPages._NDTSet).GetMethod("GetSaveXml");
 			// MethodInfo.Invoke wraps anything the control throws in TargetInvocationException,
 			// unlike the direct call in the other overload.
-			string retVal = (string) mi.Invoke(ocx, _params);
-            return retVal;
+			return (string) mi.Invoke(ocx, _params);
         }
         
         /// <summary>
@@ -105,8 +102,7 @@ namespace AxU8TabPages
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSaveXml", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSaveXml(ref bFlag);
-            return retVal;
+            return this.ocx.GetSaveXml(ref bFlag);
         }
         
         /// <summary>
@@ -196,8 +192,7 @@ namespace AxU8TabPages
         
         public virtual void ActiveSaveBtn()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnActiveSaveBtn(this.parent, e);
+            this.parent.RaiseOnActiveSaveBtn(this.parent, new System.EventArgs());
         }
     }
 }
